@@ -1,0 +1,8 @@
+namespace PELDEBEX.ServerCluster.Email.Capture
+{
+    public enum AccountType
+    {
+        Pop3,
+        Imap
+    }
+}

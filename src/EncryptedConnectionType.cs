@@ -1,0 +1,9 @@
+namespace PELDEBEX.ServerCluster.Email.Capture
+{
+    public enum EncryptedConnectionType
+    {
+        None,
+        Ssl,
+        StartTls
+    }
+}

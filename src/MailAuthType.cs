@@ -1,0 +1,9 @@
+namespace PELDEBEX.ServerCluster.Email.Capture
+{
+    public enum MailAuthType
+    {
+        Plain,
+        Login,
+        CramMd5
+    }
+}

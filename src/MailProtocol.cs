@@ -1,0 +1,9 @@
+namespace PELDEBEX.ServerCluster.Email.Capture
+{
+    public enum MailProtocol
+    {
+        Pop3,
+        Imap,
+        Smtp
+    }
+}
