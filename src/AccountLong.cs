@@ -4,8 +4,6 @@ using System.Text;
 
 using PELDEBEX.ServerCluster.Common;
 
-using E = System.Text.Encoding;
-
 namespace PELDEBEX.ServerCluster.Email.Capture {
     /// <summary>
     /// Pairs a captured account with the folder it synchronises; the folder is found by name rather

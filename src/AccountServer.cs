@@ -3,8 +3,6 @@ using System.Text;
 
 using PELDEBEX.ServerCluster.Common;
 
-using E = System.Text.Encoding;
-
 namespace PELDEBEX.ServerCluster.Email.Capture
 {
     /// <summary>

@@ -3,8 +3,6 @@ using System.Text;
 
 using PELDEBEX.ServerCluster.Common;
 
-using E = System.Text.Encoding;
-
 namespace PELDEBEX.ServerCluster.Email.Capture {
     /// <summary>
     /// Template linking an incoming and an outgoing server, plus extra settings applied to accounts
