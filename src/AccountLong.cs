@@ -28,22 +28,12 @@ namespace PELDEBEX.ServerCluster.Email.Capture {
         {
             get
             {
-                Folder folder = null;
                 if (this.Account.IncomingServer.Protocol == MailProtocol.Pop3)
                 {
-                    folder = null;
-                }
-                else
-                {
-                    folder = this.Account.EmailSyncFolders.FirstOrDefault(
-                                       (Folder _folder) =>
-                                       {
-                                           return _folder.Path == this.FolderName;
-                                       }
-                               );
+                    return null;
                 }
 
-                return folder;
+                return this.Account.EmailSyncFolders.FirstOrDefault(folder => folder.Path == this.FolderName);
             }
         }
     }
