@@ -50,7 +50,7 @@ namespace PELDEBEX.ServerCluster.Email.Capture
         {
             get
             {
-                // Account.Folder compares this against MailProtocol.Pop3 to decide that no sync
+                // AccountLong.Folder compares this against MailProtocol.Pop3 to decide that no sync
                 // folder exists.
                 return Common.Utilities.ParseEnum<MailProtocol>(m_protocol);
             }
